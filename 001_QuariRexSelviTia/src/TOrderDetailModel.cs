@@ -1,5 +1,7 @@
 namespace QuariRex.SelviTia
 {
+    using QuariRex.test;
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3062.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

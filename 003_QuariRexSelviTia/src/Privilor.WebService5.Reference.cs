@@ -5,6 +5,7 @@ namespace QuariRex.SelviTia {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using QuariRex.test;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
