@@ -72,10 +72,11 @@ namespace MainControllerStub {
             }
         }
 
+        // A fault of the body carries a detail element (SOAP 1.1): without one, a web reference reads it as a header fault.
         static Message Fault(string text) {
             XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
             XElement fault = new XElement(soap + "Fault", new XAttribute(XNamespace.Xmlns + "s", soap),
-                new XElement("faultcode", "s:Server"), new XElement("faultstring", text));
+                new XElement("faultcode", "s:Server"), new XElement("faultstring", text), new XElement("detail"));
             return Message.CreateMessage(MessageVersion.Soap11, null, fault.CreateReader());
         }
     }
