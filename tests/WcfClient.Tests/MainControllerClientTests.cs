@@ -204,9 +204,11 @@ namespace QuariRex.Tests {
         }
 
         [Fact]
-        public void AnUnknownCodeRaisesTheServersFault() {
+        public async Task AnUnknownCodeRaisesTheServersFault() {
             FaultException fault = Assert.Throws<FaultException>(() => client.GetFabricByCode(ref credentials, "NO-SUCH"));
             Assert.Contains("Fabric code 'NO-SUCH'", fault.Message);
+            fault = await Assert.ThrowsAsync<FaultException>(() => client.GetFabricByIDAsync(credentials, 99));
+            Assert.Contains("Fabric ID 99", fault.Message);
         }
     }
 }

@@ -222,6 +222,16 @@ namespace QuariRex.Tests {
         public void AnUnknownCodeRaisesTheServersFault() {
             SoapException fault = Assert.Throws<SoapException>(() => service.GetFabricByCode("NO-SUCH"));
             Assert.Contains("Fabric code 'NO-SUCH'", fault.Message);
+            GetFabricByIDCompletedEventArgs completed = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            service.GetFabricByIDCompleted += (sender, e) => {
+                completed = e;
+                done.Set();
+            };
+            service.GetFabricByIDAsync(99);
+            Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)));
+            Assert.Contains("Fabric ID 99", Assert.IsType<SoapException>(completed.Error).Message);
+            Assert.Throws<System.Reflection.TargetInvocationException>(() => completed.Result);
         }
     }
 }
