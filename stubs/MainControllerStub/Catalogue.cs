@@ -93,7 +93,8 @@ namespace MainControllerStub {
         }
 
         public IEnumerable<T> FitFor<T>(IEnumerable<T> entries, int blindTypeID) where T : TModelBase {
-            return entries.Where(e => Fits(e, BlindTypeByID(blindTypeID).ID));
+            int id = BlindTypeByID(blindTypeID).ID;
+            return entries.Where(e => Fits(e, id));
         }
 
         public static T Find<T>(IEnumerable<T> entries, System.Func<T, bool> match, string what) {

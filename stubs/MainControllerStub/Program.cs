@@ -61,7 +61,7 @@ namespace MainControllerStub {
                     reply.Headers.Action = null;
                     failed = false;
                 }
-                catch (TargetInvocationException e) when (e.InnerException is FaultException) {
+                catch (TargetInvocationException e) {
                     reply = Fault(e.InnerException.Message);
                 }
             }

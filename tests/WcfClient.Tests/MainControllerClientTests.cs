@@ -82,6 +82,8 @@ namespace QuariRex.Tests {
             TOrderDetailModel detail = new TOrderDetailModel { OfficeBlindType = new TBlindTypeModel { ID = 2 } };
             Assert.Equal(new[] { "BB-SLV" }, client.GetFabricListForFieldName(ref credentials, detail, 1).Select(f => f.Code.Value));
             Assert.Equal(new[] { "BB-SLV", "BB-BRS" }, client.GetFabricListForFieldName2(ref credentials, 1, 1, 0, 0, 1000, 1200, new TOptionModel[0]).Select(f => f.Code.Value));
+            FaultException fault = Assert.Throws<FaultException>(() => client.GetFabricListForFieldName2(ref credentials, 3, 99, 0, 0, 1000, 1200, new TOptionModel[0]));
+            Assert.Contains("Blind type ID 99", fault.Message);
         }
 
         [Fact]
@@ -139,6 +141,7 @@ namespace QuariRex.Tests {
             Assert.Equal(new[] { first.ID, second.ID }, client.GetOrderDetailList(ref credentials, orderID).Select(d => d.ID).OrderBy(id => id));
             Assert.Equal(first.ID, client.DeleteDetail(ref credentials, first.ID).ID);
             Assert.Equal(new[] { second.ID }, client.GetOrderDetailList(ref credentials, orderID).Select(d => d.ID));
+            Assert.Throws<FaultException>(() => client.UpdateDetailModel(ref credentials, null, false));
         }
 
         [Fact]
